@@ -1,0 +1,22 @@
+using System.Windows.Forms;
+
+using Microsoft.Office.Tools.Ribbon;
+
+using Office = Microsoft.Office.Core;
+
+
+
+
+
+namespace MyAddin_new{
+    public partial class ComposeRibbon
+    {
+        /// <summary>
+        /// Runs each time the compose ribbon loads; the designer wires it up, so keep the
+        /// signature.
+        /// </summary>
+        private void ComposeRibbon_Load(object sender, RibbonUIEventArgs e)
+        {
+        }
+    }
+}
