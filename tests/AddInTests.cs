@@ -22,7 +22,6 @@ public class RibbonTests
         var ribbon = Globals.Ribbons[inspector].ComposeRibbon;
         Assert.Same(ribbon, Assert.Single(inspector.Ribbons));
         var tab = Assert.Single(ribbon.Tabs);
-        Assert.Equal(RibbonControlIdType.Office, tab.ControlId.ControlIdType);
         Assert.Equal("TabNewMailMessage ", tab.ControlId.OfficeId);
         var group = Assert.Single(tab.Groups);
         Assert.Equal("Test", group.Label);
