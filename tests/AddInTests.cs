@@ -1,6 +1,5 @@
 using System;
 using System.IO;
-using System.Linq;
 using Microsoft.Office.Interop.Outlook;
 using Microsoft.Office.Tools.Outlook;
 using Microsoft.Office.Tools.Ribbon;
@@ -80,11 +79,12 @@ public class LogTests
         var path = Path.Combine(Path.GetTempPath(), "IntelliTrackerLogFile.txt");
         File.WriteAllText(path, "earlier\n");
 
-        LogWriter.SchedulerLog("sent at ");
+        const string message = "sent at ";
+        LogWriter.SchedulerLog(message);
 
         var lines = File.ReadAllLines(path);
         Assert.Equal(2, lines.Length);
-        Assert.StartsWith("sent at ", lines[1]);
-        Assert.True(DateTime.Now - DateTime.Parse(lines[1].Substring(8)) < TimeSpan.FromMinutes(1));
+        Assert.StartsWith(message, lines[1]);
+        Assert.True(DateTime.Now - DateTime.Parse(lines[1].Substring(message.Length)) < TimeSpan.FromMinutes(1));
     }
 }
