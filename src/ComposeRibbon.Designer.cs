@@ -44,9 +44,9 @@ namespace MyAddin_new {
             // tab1
             // 
             this.tab1.ControlId.ControlIdType = Microsoft.Office.Tools.Ribbon.RibbonControlIdType.Office;
-            this.tab1.ControlId.OfficeId = "TabNewMailMessage ";
+            this.tab1.ControlId.OfficeId = "TabNewMailMessage";
             this.tab1.Groups.Add(this.Test);
-            this.tab1.Label = "TabNewMailMessage ";
+            this.tab1.Label = "TabNewMailMessage";
             this.tab1.Name = "tab1";
             // 
             // Test
@@ -65,7 +65,7 @@ namespace MyAddin_new {
             // 
             this.Name = "ComposeRibbon";
             this.RibbonType = "Microsoft.Outlook.Mail.Compose";
-            this.StartFromScratch = true;
+            this.StartFromScratch = false;
             this.Tabs.Add(this.tab1);
             this.Load += new Microsoft.Office.Tools.Ribbon.RibbonUIEventHandler(this.ComposeRibbon_Load);
             this.tab1.ResumeLayout(false);

@@ -20,8 +20,9 @@ public class RibbonTests
 
         var ribbon = Globals.Ribbons[inspector].ComposeRibbon;
         Assert.Same(ribbon, Assert.Single(inspector.Ribbons));
+        Assert.False(ribbon.StartFromScratch);
         var tab = Assert.Single(ribbon.Tabs);
-        Assert.Equal("TabNewMailMessage ", tab.ControlId.OfficeId);
+        Assert.Equal("TabNewMailMessage", tab.ControlId.OfficeId);
         var group = Assert.Single(tab.Groups);
         Assert.Equal("Test", group.Label);
         var box = Assert.IsType<RibbonCheckBox>(Assert.Single(group.Items));
