@@ -11,11 +11,10 @@ namespace MyAddin_new
         {
             try          
             {
-                DriveInfo[] allDrives = DriveInfo.GetDrives();
+                DriveInfo[] allDrives = DriveInfo.GetDrives().Where(d => d.DriveType == DriveType.Fixed).ToArray();
                 if (allDrives.Count() > 1)
                 {
-                    // Uses the second drive returned, whatever its type; with one drive nothing is
-                    // logged.
+                    // Uses the second fixed drive; with one fixed drive nothing is logged.
                     string _path = allDrives[1] + @"\Intelliverselog.txt";
                     if (!File.Exists(_path))
                     {                        

@@ -48,9 +48,9 @@ public class RibbonTests
 public class LogTests
 {
     [Fact]
-    public void CreateLogerAppendsEachTextToTheSecondDrive()
+    public void CreateLogerAppendsEachTextToTheSecondFixedDrive()
     {
-        var path = Path.Combine(DriveInfo.GetDrives()[1].Name, "Intelliverselog.txt");
+        var path = "/mnt/Intelliverselog.txt";
         File.Delete(path);
 
         Assert.Equal("first ", new CreateLog().CreateLoger("first "));
