@@ -10,9 +10,7 @@ namespace MyAddin_new
             StreamWriter sw = null; 
             try
             {
-                // Throws if ex.Source is null, and that exception is swallowed, so nothing is
-                // written.
-                string sLogFormat = DateTime.Now.ToString() + ":" + ex.Source.ToString().Trim() + ";" + ex.Message.ToString().Trim();
+                string sLogFormat = DateTime.Now.ToString() + ":" + ex.Source?.ToString().Trim() + ";" + ex.Message.ToString().Trim();
                 string sPathName = Path.GetTempPath();
                 // GetTempPath already ends with a separator, so the path gets a doubled backslash.
                 sw = new StreamWriter(sPathName + @"\IntelliTrackerErrorLogFile.txt", true);
