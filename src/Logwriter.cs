@@ -10,7 +10,7 @@ namespace MyAddin_new
             StreamWriter sw = null; 
             try
             {
-                string sLogFormat = DateTime.Now.ToString() + ":" + ex.Source?.ToString().Trim() + ";" + ex.Message.ToString().Trim();
+                string sLogFormat = DateTime.Now.ToString() + ":" + ex.Source?.Trim() + ";" + ex.Message.Trim();
                 string sPathName = Path.GetTempPath();
                 // GetTempPath already ends with a separator, so the path gets a doubled backslash.
                 sw = new StreamWriter(sPathName + @"\IntelliTrackerErrorLogFile.txt", true);
