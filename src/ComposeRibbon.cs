@@ -1,12 +1,4 @@
-using System.Windows.Forms;
-
 using Microsoft.Office.Tools.Ribbon;
-
-using Office = Microsoft.Office.Core;
-
-
-
-
 
 namespace MyAddin_new{
     public partial class ComposeRibbon

@@ -1,6 +1,4 @@
-using Microsoft.Office.Core;
 using Outlook = Microsoft.Office.Interop.Outlook;
-using Office = Microsoft.Office.Core;
 
 namespace MyAddin_new
 {

@@ -8,12 +8,6 @@ using System.Linq;
 using Microsoft.Office.Interop.Outlook;
 using Microsoft.Office.Tools.Ribbon;
 
-namespace Microsoft.Office.Core
-{
-    // Only imported by the add-in; this keeps the namespace in the assembly.
-    internal static class Namespace { }
-}
-
 namespace Microsoft.Office.Interop.Outlook
 {
     /// <summary>A window of the host, with the ribbons it shows; its kind is the RibbonType it shows.</summary>
