@@ -11,11 +11,11 @@ namespace MyAddin_new
         {
             try          
             {
-                DriveInfo[] allDrives = DriveInfo.GetDrives().Where(d => d.DriveType == DriveType.Fixed).ToArray();
-                if (allDrives.Count() > 1)
+                DriveInfo[] fixedDrives = DriveInfo.GetDrives().Where(d => d.DriveType == DriveType.Fixed).ToArray();
+                if (fixedDrives.Count() > 1)
                 {
                     // Uses the second fixed drive; with one fixed drive nothing is logged.
-                    string _path = allDrives[1] + @"\Intelliverselog.txt";
+                    string _path = fixedDrives[1] + @"\Intelliverselog.txt";
                     if (!File.Exists(_path))
                     {                        
                         FileStream fs = File.Create(_path);
